@@ -15,7 +15,7 @@ fi
 
 datos="$(mktemp -d /tmp/csprax2k_pg.XXXXXX)"
 como_postgres() {
-    if [ "$(id -u)" = 0 ]; then runuser -u postgres -- "$@"; else "$@"; fi
+    if [ "$(id -u)" = 0 ]; then (cd "$datos" && runuser -u postgres -- "$@"); else "$@"; fi
 }
 [ "$(id -u)" = 0 ] && chown postgres "$datos"
 parar() {
