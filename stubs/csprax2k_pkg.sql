@@ -1,7 +1,7 @@
 -- Stand-in del paquete Oracle CSPRAX2K_PKG para PostgreSQL.
 -- No hay servidor Oracle aqui: este script crea el esquema csprax2k_pkg con una funcion por cada
 -- rutina que llama src/Bases_de_Datos/Dalrazo.Bd.Csprax2k.PKGCore/CSPRAX2K.cs, con el comportamiento
--- mas simple que dicen sus nombres (../shared/stand-in.md). Solo lo cargan los scripts de stubs/;
+-- mas simple que dicen sus nombres. Solo lo cargan los scripts de stubs/;
 -- la biblioteca no sabe nada de PostgreSQL.
 -- Las variables del paquete son ajustes de la sesion: csprax2k_pkg.<nombre>.
 
