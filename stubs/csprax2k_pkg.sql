@@ -107,7 +107,7 @@ DECLARE
     punto int := strpos(reverse(fichero), '.');
 BEGIN
     RETURN CASE upper(p_dato)
-        WHEN 'DIRECTORIO' THEN nullif(left(p_ruta_completa, length(p_ruta_completa) - length(fichero) - 1), '')
+        WHEN 'DIRECTORIO' THEN nullif(left(p_ruta_completa, greatest(length(p_ruta_completa) - length(fichero) - 1, 0)), '')
         WHEN 'FICHERO' THEN fichero
         WHEN 'NOMBRE' THEN CASE WHEN punto = 0 THEN fichero ELSE left(fichero, length(fichero) - punto) END
         WHEN 'EXTENSION' THEN CASE WHEN punto = 0 THEN NULL ELSE right(fichero, punto - 1) END

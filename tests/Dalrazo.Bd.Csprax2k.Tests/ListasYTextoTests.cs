@@ -21,6 +21,8 @@ namespace Dalrazo.Bd.Csprax2k.Tests
             cadena = "COLOR=rojo;TALLA=40";
             Csprax2k_pkg.DAME_SIG_ELEMENTO_DE_CADENA(t, ref cadena, out string elemento, out string valor, ";", "=", null);
             Assert.Equal(("TALLA=40", "COLOR", "rojo"), (cadena, elemento, valor));
+
+            Assert.Null(Csprax2k_pkg.DAME_DATO_RUTA(t, "informe.pdf", "DIRECTORIO", null, null));
         }
 
         [Fact]
