@@ -3,7 +3,7 @@ using Xunit;
 namespace Dalrazo.Bd.Csprax2k.Tests
 {
     /// <summary>
-    /// Trabajos 2 (listas de texto) y 3 (texto)
+    /// Listas de texto y texto
     /// </summary>
     public class ListasYTextoTests
     {

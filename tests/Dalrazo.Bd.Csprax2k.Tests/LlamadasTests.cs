@@ -6,7 +6,7 @@ using Xunit;
 namespace Dalrazo.Bd.Csprax2k.Tests
 {
     /// <summary>
-    /// Reglas de Funcion.Crear, a traves de los envoltorios de Csprax2k_pkg, y errores (trabajo 10)
+    /// Reglas de Funcion.Crear, a traves de los envoltorios de Csprax2k_pkg, y errores
     /// </summary>
     public class LlamadasTests
     {

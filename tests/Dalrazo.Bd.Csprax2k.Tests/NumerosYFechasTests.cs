@@ -4,7 +4,7 @@ using Xunit;
 namespace Dalrazo.Bd.Csprax2k.Tests
 {
     /// <summary>
-    /// Trabajos 4 (numeros), 5 (comparaciones) y 6 (fechas)
+    /// Numeros, comparaciones y fechas
     /// </summary>
     public class NumerosYFechasTests
     {

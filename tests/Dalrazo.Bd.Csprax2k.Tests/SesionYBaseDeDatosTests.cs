@@ -4,7 +4,7 @@ using Xunit;
 namespace Dalrazo.Bd.Csprax2k.Tests
 {
     /// <summary>
-    /// Trabajos 7 (estado de la sesion), 8 (base de datos, listas y mensajes) y 9 (licencia)
+    /// Estado de la sesion, base de datos, listas, mensajes y licencia
     /// </summary>
     public class SesionYBaseDeDatosTests
     {
